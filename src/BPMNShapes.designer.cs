@@ -1,0 +1,9 @@
+namespace WebApplication2
+{
+    public partial class BPMNShapes
+    {
+        protected global::System.Web.UI.HtmlControls.HtmlForm form1;
+
+        protected global::System.Web.UI.ScriptManager ScriptManager1;
+    }
+}
