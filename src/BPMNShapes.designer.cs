@@ -5,5 +5,9 @@ namespace WebApplication2
         protected global::System.Web.UI.HtmlControls.HtmlForm form1;
 
         protected global::System.Web.UI.ScriptManager ScriptManager1;
+
+        protected global::Syncfusion.JavaScript.Web.SymbolPalette symbolpalette;
+
+        protected global::Syncfusion.JavaScript.Web.Diagram DiagramContent;
     }
 }
