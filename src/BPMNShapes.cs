@@ -28,7 +28,7 @@ namespace WebApplication2
                     OffsetY = 200,
                 };
 
-                var label1 = new Label { Text = "Test/nCarriage returns", Wrapping = TextWrapping.Wrap };
+                var label1 = new Label { Text = "Test\nCarriage returns", Wrapping = TextWrapping.Wrap };
 
                 node.Labels.Add(label1);
                 this.DiagramContent.Model.Nodes.Add(node);
@@ -50,7 +50,7 @@ namespace WebApplication2
 
             this.symbolpalette.PaletteItemHeight = 50;
             this.symbolpalette.PaletteItemWidth = 56;
-            this.symbolpalette.SelectedPaletteName = "Flow Shapes";
+            this.symbolpalette.SelectedPaletteName = "Basic Shapes";
             this.symbolpalette.ShowPaletteItemText = false;
             // Must equal the diagram control's ID so palette items can be dropped onto that
             // diagram; renaming DiagramContent means changing this too.
@@ -112,7 +112,7 @@ namespace WebApplication2
                 BorderWidth = 2,
                 Labels =
                 {
-                    new Label { Text = ""    }
+                    new Label { Text = text }
                 }
             };
 
